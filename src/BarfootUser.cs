@@ -26,4 +26,12 @@ namespace Obsalin
         public string verification_status { get; set; }
     }
 
+    public class BarfootUserImages
+    {
+    }
+
+    public class BarfootShowroomAddress
+    {
+    }
+
 }

@@ -5,7 +5,9 @@ using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using Obsalin.Shared;
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -18,7 +20,52 @@ namespace Obsalin
     [ComVisible(true)]
     public partial class FrmRenraBex : FrmWithCallBack
     {
+        public FrmRenraBex(AppSession session)
+        {
+            Session = session;
+            InitializeComponent();
+            Text = Session.Name;
+            LimitResults.Text = Session.TargetLimit.ToString();
+        }
+
         // Methods
+        private void FrmRenraBex_Load(object sender, EventArgs e)
+        {
+            // The lists that leads can be saved into, by id and name.
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lists.json");
+            foreach (var list in JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path)))
+            {
+                SaveToList.Nodes.Add(list.Key, list.Value);
+            }
+        }
+
+        private void SaveToList_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            SaveToList.Text = string.Join(", ", TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Text));
+        }
+
+        private void BtnProses_Click(object sender, EventArgs e)
+        {
+            StartProcess();
+        }
+
+        public void AddLog(string message, string type, bool refresh)
+        {
+            Log.Datas.Add(new Log { Time = DateTime.Now, Type = type, Message = message });
+            if (refresh)
+            {
+                Log.RefreshData();
+            }
+        }
+
+        // Hands the grids' lists to the session and writes it to a file named after its code.
+        public void SaveSession(bool indented)
+        {
+            Session.SetData(Result.Datas, Log.Datas);
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Session.Code + ".json");
+            File.WriteAllText(path, JsonConvert.SerializeObject(Session, indented ? Formatting.Indented : Formatting.None));
+        }
+
         private async void StartProcess()
         {
             int step = 0;
