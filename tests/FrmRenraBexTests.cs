@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Obsalin.Shared;
 using Xunit;
 
@@ -61,6 +64,20 @@ namespace Obsalin.Tests
                 Assert.True(form.Session.IsLoadImage);
                 Assert.Equal(2, form.Log.Datas.Count);
                 Assert.Equal(CT.Current.Starting, form.Log.Datas[0].Message);
+            }
+        }
+
+        [Fact]
+        public void SaveSessionHandsTheGridsListsToTheSessionAndWritesIt()
+        {
+            using (FrmRenraBex form = Program.CreateForm())
+            {
+                form.SaveSession(false);
+
+                Assert.Same(form.Log.Datas, form.Session.Logs);
+                Assert.Same(form.Result.Datas, form.Session.Results);
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "barfoot.json");
+                Assert.Equal("Barfoot", JsonConvert.DeserializeObject<AppSession>(File.ReadAllText(path)).Name);
             }
         }
     }
