@@ -2,7 +2,7 @@ namespace Obsalin
 {
     public class BarfootUser
     {
-        public BarfootUser data { get; set; }
+        public BarfootUserData data { get; set; }
 
     }
 
