@@ -82,7 +82,7 @@ namespace Obsalin
                 BtnProses.Enabled = false;
                 step = 3;
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                Session.TargetLimit = int.TryParse(LimitResults.Text, out int limit) ? limit : Session.TargetLimit;
                 Session.IsDebug = IsDebug.Checked;
                 Session.IsLoadImage = IsLoadImages.Checked;
                 step = 4;
@@ -107,7 +107,7 @@ namespace Obsalin
 
                 Session.SearchKeyword = "";
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                Session.TargetLimit = int.TryParse(LimitResults.Text, out limit) ? limit : Session.TargetLimit;
                 Session.ListIds = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Name).ToList();
                 Session.ListIdsStr = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Text).ToList();
                 Session.IsDebug = IsDebug.Checked;
@@ -134,7 +134,7 @@ namespace Obsalin
                 step = 5;
                 timerSaveSetting.Enabled = true;
                 timerSaveToDb.Enabled = true;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
                 SaveSession(false);
                 step = 6;
                 await Browser.InitDriver("");

@@ -42,15 +42,17 @@ namespace Obsalin.Tests
             }
         }
 
-        [Fact]
-        public void StartWithListTakesTheFormIntoTheSession()
+        [Theory]
+        [InlineData("25", 25)]
+        [InlineData("", 10)]
+        public void StartWithListTakesTheFormIntoTheSession(string limit, int targetLimit)
         {
             using (FrmRenraBex form = Program.CreateForm())
             {
                 form.Show();
                 form.SaveToList.Nodes[0].Checked = true;
                 form.Category.Text = "houses";
-                form.LimitResults.Text = "25";
+                form.LimitResults.Text = limit;
                 form.IsDebug.Checked = true;
                 form.IsLoadImages.Checked = true;
 
@@ -59,7 +61,7 @@ namespace Obsalin.Tests
                 Assert.Equal("Barfoot leads", form.SaveToList.Text);
                 Assert.False(form.BtnProses.Enabled);
                 Assert.Equal("houses", form.Session.Category);
-                Assert.Equal(25, form.Session.TargetLimit);
+                Assert.Equal(targetLimit, form.Session.TargetLimit);
                 Assert.True(form.Session.IsDebug);
                 Assert.True(form.Session.IsLoadImage);
                 Assert.Equal(2, form.Log.Datas.Count);
