@@ -28,7 +28,6 @@ namespace Obsalin
             LimitResults.Text = Session.TargetLimit.ToString();
         }
 
-        // Methods
         private void FrmRenraBex_Load(object sender, EventArgs e)
         {
             // The lists that leads can be saved into, by id and name.

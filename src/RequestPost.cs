@@ -2,17 +2,11 @@ namespace Obsalin
 {
     public class RequestPost
     {
-        public RequestPost()
-        {
-        }
-
-        // Properties
         public string url { get; set; }
         public string id { get; set; }
         public string text { get; set; }
         public string type { get; set; }
 
-        // Methods
         public static string mf84m101m6cedmm50c4353mbd1dm90ae() =>
             "m45mc2b23c3c713f74ebe7e7b1142b9b";
 
@@ -70,16 +64,10 @@ namespace Obsalin
 
     public class DataList
     {
-        public DataList()
-        {
-        }
-
-        // Properties
         public string Name { get; set; }
         public string Url { get; set; }
         public string Location { get; set; }
 
-        // Methods
         public static string ebc33ce1880c530fa8af56f4d9d9a306() =>
             "mmb06e7m6cdecma5edm776a7f3f17ece";
 
